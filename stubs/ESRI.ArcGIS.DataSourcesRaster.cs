@@ -1,0 +1,4 @@
+// Stand-in for ArcGIS's assembly ESRI.ArcGIS.DataSourcesRaster, which ArcGIS Desktop installs: this library names only the namespace.
+namespace ESRI.ArcGIS.DataSourcesRaster
+{
+}
