@@ -1,0 +1,27 @@
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+using ESRI.ArcGIS.CatalogUI;
+using Xunit;
+
+namespace Program.Tests
+{
+	public class CoClassTests
+	{
+		[Fact]
+		public void EveryCoClassInterfaceNamesAComImportClassThatImplementsIt()
+		{
+			Type[] types = typeof(DataAdder).Assembly.GetTypes().Where(t => t.Namespace == "ESRI.ArcGIS.CatalogUI").ToArray();
+			Type[] coClassInterfaces = types.Where(t => t.IsInterface && t.IsDefined(typeof(CoClassAttribute), false)).ToArray();
+			Assert.NotEmpty(coClassInterfaces);
+			foreach (Type coClassInterface in coClassInterfaces)
+			{
+				Type coClass = ((CoClassAttribute)coClassInterface.GetCustomAttributes(typeof(CoClassAttribute), false)[0]).CoClass;
+				Assert.True(coClass.IsImport, coClass + " is not [ComImport]");
+				Assert.True(coClassInterface.IsAssignableFrom(coClass), coClass + " does not implement " + coClassInterface);
+			}
+			foreach (Type coClass in types.Where(t => t.IsClass && t.IsImport))
+				Assert.Contains(coClassInterfaces, i => ((CoClassAttribute)i.GetCustomAttributes(typeof(CoClassAttribute), false)[0]).CoClass == coClass);
+		}
+	}
+}
