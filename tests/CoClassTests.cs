@@ -16,6 +16,7 @@ namespace Program.Tests
 			Assert.NotEmpty(coClassInterfaces);
 			foreach (Type coClassInterface in coClassInterfaces)
 			{
+				Assert.True(coClassInterface.IsImport, coClassInterface + " is not [ComImport]");
 				Type coClass = ((CoClassAttribute)coClassInterface.GetCustomAttributes(typeof(CoClassAttribute), false)[0]).CoClass;
 				Assert.True(coClass.IsImport, coClass + " is not [ComImport]");
 				Assert.True(coClassInterface.IsAssignableFrom(coClass), coClass + " does not implement " + coClassInterface);
