@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using ESRI.ArcGIS.CatalogUI;
 using Xunit;
@@ -23,6 +24,16 @@ namespace Program.Tests
 			}
 			foreach (Type coClass in types.Where(t => t.IsClass && t.IsImport))
 				Assert.Contains(coClassInterfaces, i => ((CoClassAttribute)i.GetCustomAttributes(typeof(CoClassAttribute), false)[0]).CoClass == coClass);
+		}
+
+		// COM lays a derived interface's own slots after its base's, so each one redeclares every base member.
+		[Fact]
+		public void EveryDerivedInterfaceRedeclaresItsBaseMembers()
+		{
+			foreach (Type derived in typeof(DataAdder).Assembly.GetTypes().Where(t => t.Namespace == "ESRI.ArcGIS.CatalogUI" && t.IsInterface && t.IsImport && !t.IsDefined(typeof(CoClassAttribute), false)))
+				foreach (Type baseInterface in derived.GetInterfaces())
+					foreach (MethodInfo method in baseInterface.GetMethods())
+						Assert.True(derived.GetMethod(method.Name, method.GetParameters().Select(p => p.ParameterType).ToArray()) != null, derived + " does not redeclare " + baseInterface + "." + method.Name);
 		}
 	}
 }

@@ -81,6 +81,14 @@ namespace ESRI.ArcGIS.CatalogUI
     [ComImport, Guid("8F894E56-D25C-4A22-A2F1-ABDE6ABF4CCB"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INetworkTrafficConfiguration2 : INetworkTrafficConfiguration
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        new IStringArray get_TrafficBaseFullNames([In] esriNetworkAttributeUnits unit);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        new IStringArray get_TrafficSpeedUnitNames([In] esriNetworkAttributeUnits timeUnit);
+
         [DispId(0x60020000)]
         IStringArray TimeSliceBaseNames { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
@@ -133,6 +141,10 @@ namespace ESRI.ArcGIS.CatalogUI
         [MethodImpl(MethodImplOptions.InternalCall)]
         new bool QueryEvaluator([In] int index, [In, MarshalAs(UnmanagedType.Interface)] IEditEvaluatorContext context, [In, MarshalAs(UnmanagedType.Interface)] INetworkEvaluator evaluator);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        new ILongArray get_HierachyRangeMaxValuesByName([In, MarshalAs(UnmanagedType.BStr)] string attributeName);
+
         [DispId(0x60020000)]
         IStringArray AlongSuffixes { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
@@ -154,6 +166,10 @@ namespace ESRI.ArcGIS.CatalogUI
     [ComImport, Guid("6FA64F3E-5FBE-4996-B872-5EA3E93B5870"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INetworkElevationConfiguration2 : INetworkElevationConfiguration
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        new string get_DefaultSupportedScriptParserLanguage([In] esriArcGISVersion arcgisVersion);
+
         [DispId(0x60020000)]
         IStringArray FromEndPrefixes { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
