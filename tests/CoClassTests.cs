@@ -9,10 +9,11 @@ namespace Program.Tests
 {
 	public class CoClassTests
 	{
+		static readonly Type[] types = typeof(DataAdder).Assembly.GetTypes().Where(t => t.Namespace == "ESRI.ArcGIS.CatalogUI").ToArray();
+
 		[Fact]
 		public void EveryCoClassInterfaceNamesAComImportClassThatImplementsIt()
 		{
-			Type[] types = typeof(DataAdder).Assembly.GetTypes().Where(t => t.Namespace == "ESRI.ArcGIS.CatalogUI").ToArray();
 			Type[] coClassInterfaces = types.Where(t => t.IsInterface && t.IsDefined(typeof(CoClassAttribute), false)).ToArray();
 			Assert.NotEmpty(coClassInterfaces);
 			foreach (Type coClassInterface in coClassInterfaces)
@@ -30,7 +31,7 @@ namespace Program.Tests
 		[Fact]
 		public void EveryDerivedInterfaceRedeclaresItsBaseMembers()
 		{
-			foreach (Type derived in typeof(DataAdder).Assembly.GetTypes().Where(t => t.Namespace == "ESRI.ArcGIS.CatalogUI" && t.IsInterface && t.IsImport && !t.IsDefined(typeof(CoClassAttribute), false)))
+			foreach (Type derived in types.Where(t => t.IsInterface && t.IsImport && !t.IsDefined(typeof(CoClassAttribute), false)))
 				foreach (Type baseInterface in derived.GetInterfaces())
 					foreach (MethodInfo method in baseInterface.GetMethods())
 						Assert.True(derived.GetMethod(method.Name, method.GetParameters().Select(p => p.ParameterType).ToArray()) != null, derived + " does not redeclare " + baseInterface + "." + method.Name);
