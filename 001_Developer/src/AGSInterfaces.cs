@@ -8,7 +8,7 @@ namespace ESRI.ArcGIS.CatalogUI {
     [ComImport]
     [GuidAttribute("CAC7E0E9-BDE5-4A18-A18F-92B6B0BF86F4")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(256)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FOleAutomation)]
     public interface IAGSObjectAdminDialog {
         
         /// <summary>
@@ -27,7 +27,7 @@ namespace ESRI.ArcGIS.CatalogUI {
     [ComImport]
     [GuidAttribute("2024BC01-B2D4-4ADC-B25C-B623E1ABE338")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(256)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FOleAutomation)]
     public interface IAGSObjectAdminDialog2 {
         
         /// <summary>
@@ -47,7 +47,7 @@ namespace ESRI.ArcGIS.CatalogUI {
     [ComImport]
     [GuidAttribute("674787AC-FEF9-4932-B03C-BCBB1576A7EF")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(256)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FOleAutomation)]
     public interface IAGSParameterPage {
         
         /// <summary>
@@ -78,7 +78,7 @@ namespace ESRI.ArcGIS.CatalogUI {
     [ComImport]
     [GuidAttribute("F0912A16-B68E-4CFD-83CB-857A317B0CC8")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(256)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FOleAutomation)]
     public interface IAGSPublishToolboxAdminDialog {
         
         /// <summary>
@@ -96,7 +96,7 @@ namespace ESRI.ArcGIS.CatalogUI {
     [ComImport]
     [GuidAttribute("A81C1560-C5ED-43BC-B921-B328A9C652E2")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(256)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FOleAutomation)]
     public interface IAGSSOEParameterPage2 : IAGSSOEParameterPage {
         
         /// <summary>
@@ -130,7 +130,7 @@ namespace ESRI.ArcGIS.CatalogUI {
     [ComImport]
     [GuidAttribute("A81C1561-C5ED-43BC-B921-B328A9C652E2")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(256)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FOleAutomation)]
     public interface IAGSSOEParameterPage3 : IAGSSOEParameterPage2 {
         
         /// <summary>

@@ -7,42 +7,42 @@ namespace ESRI.ArcGIS.CatalogUI
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("F6C25AA2-C659-47D4-88CF-E9EBCD04A515"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("F6C25AA2-C659-47D4-88CF-E9EBCD04A515"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGxMSDFile
     {
     }
 
-    [ComImport, Guid("9B1222A7-9897-48AE-9E33-E7DC40D6697A"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [ComImport, Guid("9B1222A7-9897-48AE-9E33-E7DC40D6697A"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IAGSSOEParameterPage
     {
     }
 
-    [ComImport, Guid("A12F5465-8D70-4F02-A76B-4B5BAB044E9E"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("A12F5465-8D70-4F02-A76B-4B5BAB044E9E"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IEditEvaluatorContext
     {
     }
 
-    [ComImport, Guid("BD5AF474-087E-43CB-A2EB-9501B12CF70E"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("BD5AF474-087E-43CB-A2EB-9501B12CF70E"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGxContentsViewColumn
     {
     }
 
-    [ComImport, Guid("57B67923-D542-4412-9B14-102167115A70"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("57B67923-D542-4412-9B14-102167115A70"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGxTableView
     {
     }
 
-    [ComImport, Guid("3DC710E4-A1C3-4D5C-8B2B-F97FAAE20778"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("3DC710E4-A1C3-4D5C-8B2B-F97FAAE20778"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IQuery
     {
     }
 
-    [ComImport, Guid("79E2A6D1-BF37-4614-89C7-1C2EB0F12516"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("79E2A6D1-BF37-4614-89C7-1C2EB0F12516"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISearchEngine
     {
     }
 
-    [ComImport, Guid("A2F7537A-2DE3-4E09-9DD4-09C2A8E18C35"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("A2F7537A-2DE3-4E09-9DD4-09C2A8E18C35"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INetworkDatasetDialog
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -61,12 +61,12 @@ namespace ESRI.ArcGIS.CatalogUI
         void DoModalEdit([In, MarshalAs(UnmanagedType.Interface)] INetworkDataset network, [In, ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int parentWindow);
     }
 
-    [ComImport, Guid("82E4D9DA-3C37-474C-B8EC-B60AE57F0E2F"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("82E4D9DA-3C37-474C-B8EC-B60AE57F0E2F"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INetworkConfiguration
     {
     }
 
-    [ComImport, Guid("1A216B5C-89C3-448E-945E-678573C806CB"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("1A216B5C-89C3-448E-945E-678573C806CB"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INetworkTrafficConfiguration
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -78,7 +78,7 @@ namespace ESRI.ArcGIS.CatalogUI
         IStringArray get_TrafficSpeedUnitNames([In] esriNetworkAttributeUnits timeUnit);
     }
 
-    [ComImport, Guid("8F894E56-D25C-4A22-A2F1-ABDE6ABF4CCB"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("8F894E56-D25C-4A22-A2F1-ABDE6ABF4CCB"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INetworkTrafficConfiguration2 : INetworkTrafficConfiguration
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -117,7 +117,7 @@ namespace ESRI.ArcGIS.CatalogUI
         IStringArray WeekendFallbackTemplateAttributeNames { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, Guid("61B663C5-E749-4710-831D-7E868B9B6C7A"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("61B663C5-E749-4710-831D-7E868B9B6C7A"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INetworkAttributeConfiguration3 : INetworkAttributeConfiguration2
     {
         [DispId(0x60010000)]
@@ -155,7 +155,7 @@ namespace ESRI.ArcGIS.CatalogUI
         IStringArray TimeZoneTemplateAttributeNames { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, Guid("699139D8-B9CF-4AA9-BC23-9A9A28C17312"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("699139D8-B9CF-4AA9-BC23-9A9A28C17312"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INetworkElevationConfiguration
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -163,7 +163,7 @@ namespace ESRI.ArcGIS.CatalogUI
         string get_DefaultSupportedScriptParserLanguage([In] esriArcGISVersion arcgisVersion);
     }
 
-    [ComImport, Guid("6FA64F3E-5FBE-4996-B872-5EA3E93B5870"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("6FA64F3E-5FBE-4996-B872-5EA3E93B5870"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INetworkElevationConfiguration2 : INetworkElevationConfiguration
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -180,12 +180,12 @@ namespace ESRI.ArcGIS.CatalogUI
         IStringArray BaseNames { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, Guid("4320BEC3-8C9B-43B7-BA8A-1F9BD91B1705"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("4320BEC3-8C9B-43B7-BA8A-1F9BD91B1705"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INetworkDirectionConfiguration
     {
     }
 
-    [ComImport, Guid("7A0E5248-9412-4E30-BE97-AD076D4C3B7D"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("7A0E5248-9412-4E30-BE97-AD076D4C3B7D"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INetworkDirectionConfiguration2 : INetworkDirectionConfiguration
     {
         [DispId(0x60020000)]
@@ -210,7 +210,7 @@ namespace ESRI.ArcGIS.CatalogUI
         IStringArray SuffixNames { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, Guid("21D63CA9-F88D-4A21-9BB4-FD3062440AF8"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("21D63CA9-F88D-4A21-9BB4-FD3062440AF8"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface INetworkDirectionConfiguration3 : INetworkDirectionConfiguration2
     {
         [DispId(0x60020000)]

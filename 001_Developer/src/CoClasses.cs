@@ -7,7 +7,7 @@ namespace ESRI.ArcGIS.CatalogUI
 	/// <summary>
 	/// Class definition for coclass: CovProjectPage
 	/// </summary>
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("A5B088D1-D10C-4397-BFA3-215D224851FF")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
@@ -184,7 +184,7 @@ namespace ESRI.ArcGIS.CatalogUI
 	/// <summary>
 	/// Class definition for coclass: CreateManageRoleMenuItem
 	/// </summary>
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("39B594AC-4065-4363-8777-4940F46E7F64")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
@@ -258,7 +258,7 @@ namespace ESRI.ArcGIS.CatalogUI
 	/// <summary>
 	/// Class definition for coclass: CreateRasterCatalogWizard
 	/// </summary>
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("9FBEA74E-9BAC-4C3E-9588-24DA5EEB327C")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
@@ -273,7 +273,7 @@ namespace ESRI.ArcGIS.CatalogUI
 	/// <summary>
 	/// Class definition for coclass: DataAdder
 	/// </summary>
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("57F18814-AF09-43A2-8DFB-0BB8337C7FF5")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
@@ -290,7 +290,7 @@ namespace ESRI.ArcGIS.CatalogUI
 	/// <summary>
 	/// Class definition for coclass: DescriptionWindow
 	/// </summary>
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("DAD5408A-CE79-4C22-9225-185C0F1D2F7B")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]

@@ -8,7 +8,7 @@ namespace ESRI.ArcGIS.CatalogUI {
     /// </summary>
     [ComImport]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [GuidAttribute("BD84C8F9-DEBC-4C64-BBDE-ED38481828D8")]
     public class GxWPSSOEPageClass : GxWPSSOEPage, ESRI.ArcGIS.Framework.IPropertyPage, ESRI.ArcGIS.Framework.IPropertyPageContext, ESRI.ArcGIS.Framework.IComPropertyPage, ESRI.ArcGIS.Framework.IComPropertyPage2, IAGSSOEParameterPage, IAGSSOEParameterPage2 {
         

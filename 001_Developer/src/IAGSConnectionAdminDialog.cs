@@ -8,7 +8,7 @@ namespace ESRI.ArcGIS.CatalogUI {
     [ComImport]
     [GuidAttribute("B2772436-4029-4B58-ABD2-8E4AD62EA569")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(256)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FOleAutomation)]
     public interface IAGSConnectionAdminDialog {
         
         /// <summary>

@@ -8,7 +8,7 @@ namespace ESRI.ArcGIS.CatalogUI {
     [ComImport]
     [GuidAttribute("F54484AF-D0BF-4407-8A52-342212299D0F")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(256)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FOleAutomation)]
     public interface IAttributesEditContext {
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace ESRI.ArcGIS.CatalogUI
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("DA1862EB-95F8-11D2-AF67-080009EC734B"), TypeLibType(0x100), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [Guid("DA1862EB-95F8-11D2-AF67-080009EC734B"), TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGxDocumentationView
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

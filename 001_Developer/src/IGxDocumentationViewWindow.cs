@@ -8,7 +8,7 @@ namespace ESRI.ArcGIS.CatalogUI
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("5626C4A7-9000-49D3-B0E4-83B8CD3F15EC")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("5626C4A7-9000-49D3-B0E4-83B8CD3F15EC")]
     public interface IGxDocumentationViewWindow
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

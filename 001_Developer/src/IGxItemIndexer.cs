@@ -6,7 +6,7 @@ namespace ESRI.ArcGIS.CatalogUI
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(0x100), Guid("76994811-3B0C-4CD0-977E-2E599FC98690"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("76994811-3B0C-4CD0-977E-2E599FC98690"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGxItemIndexer
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

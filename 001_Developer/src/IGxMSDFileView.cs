@@ -6,7 +6,7 @@ namespace ESRI.ArcGIS.CatalogUI
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(0x100), Guid("D09F7AB7-773D-47CE-8BA4-89980C37B3B1")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("D09F7AB7-773D-47CE-8BA4-89980C37B3B1")]
     public interface IGxMSDFileView
     {
         [DispId(0x60010000)]

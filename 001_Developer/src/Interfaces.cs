@@ -19,8 +19,8 @@ namespace ESRI.ArcGIS.CatalogUI
   #region interfaces
   [Guid("D0579FFE-5918-4C35-9F03-D9833F728DF1")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface ICreateRasterCatalogWizard
   {
     void DoModal([MarshalAs(UnmanagedType.Interface), In()] IFeatureWorkspace pWorkspace, [In(), ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int Parent);
@@ -29,8 +29,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("40F59116-40C0-4CF1-830B-DCA136CC1C8F")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface ICreateRasterDatasetDlg
   {
     void DoModal([In(), ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")] int hParent);
@@ -51,8 +51,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("2FFA788F-808A-49FB-AD5F-451A2F77B281")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IDataAdder
   {
     void AddDataToCurrentApplication([MarshalAs(UnmanagedType.Interface), In()] IEnumGxObject Datasets);
@@ -63,8 +63,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("335EF59C-229F-4825-86C5-E7F943D46D2A")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IDataFrameShapeDialog
   {
     [DispId(1610678272)]
@@ -75,8 +75,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("34559545-E034-40D6-84AB-E67290D73DA2")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IDataFrameShapeDialog2 : IDataFrameShapeDialog
   {
     [DispId(1610678272)]
@@ -88,8 +88,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("65F86C2E-40E4-4135-8EBC-364A0EF7E9AE")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IDescriptionWindow
   {
     [return: MarshalAs(UnmanagedType.Interface)]
@@ -109,8 +109,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("7BFCE4B1-1228-11D4-9FEC-00C04F6BC78E")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IDocumentDatasets
   {
     [DispId(1610678272)]
@@ -120,8 +120,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("C6DA44EA-100A-4912-8445-67FE8B586ADA")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IEditEvaluators
   {
     void Initialize([MarshalAs(UnmanagedType.Interface), In()] IAttributesEditContext context, [MarshalAs(UnmanagedType.Interface), In()] IEvaluatedNetworkAttribute attribute, [In()] bool defaultMode);
@@ -134,8 +134,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("D342626C-F9DA-11D3-A68D-0008C7D3AE8D")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IEnumGxView
   {
     [return: MarshalAs(UnmanagedType.Interface)]
@@ -147,8 +147,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("23B61A91-0F9E-46A7-B3C5-FE5484F323B8")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IEvaluatorEditor
   {
     void SetDefaultProperties([In()] int index);
@@ -167,8 +167,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("6EDC31DD-E3AD-11D2-99C1-0000F80372B4")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IFeatureDatasetDialog
   {
     [return: MarshalAs(UnmanagedType.Interface)]
@@ -178,8 +178,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("70E62545-D396-11D3-A6F3-0008C7D3AE50")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IFindDialog
   {
     void Show([In()] bool bShow);
@@ -199,8 +199,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("A38CB580-95CE-11D2-AD2A-00C04FA33A15")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IGeographicCoordinateSystemDialog
   {
     [return: MarshalAs(UnmanagedType.Interface)]
@@ -210,8 +210,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("7AF6CFB5-CC47-4EC0-9DB2-0671CC2C9B08")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IGxAddOGCConnectionDialog
   {
     [return: MarshalAs(UnmanagedType.Interface)]
@@ -224,8 +224,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("D1BF6A01-7A1C-11D0-B77D-00805F7CED21")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IGxApplication
   {
     [DispId(1610678272)]
@@ -272,8 +272,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("979FEA13-D5AE-11D2-9F28-00C04F6BC69E")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IGxApplicationEvents
   {
     void OnClipboardChanged();
@@ -284,8 +284,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("86057A65-426A-4C04-BA66-CF73EBB70A9F")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IGxBrowser
   {
     void Show([ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE"), In()] int parentWindow, [In()] bool Show);
@@ -298,8 +298,8 @@ namespace ESRI.ArcGIS.CatalogUI
 
   [Guid("DA1862EA-95F8-11D2-AF67-080009EC734B")]
   [ComImport]
-  [TypeLibType(((short)256))]
-  [InterfaceType(1)]
+  [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+  [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
   public interface IGxContentsView
   {
     void BeginRename();
