@@ -137,25 +137,25 @@ namespace ESRI.ArcGIS.CatalogUI {
         /// ServerObjectType
         /// </summary>
         [DispId(1610678272)]
-        string ServerObjectType { [return: MarshalAsAttribute(UnmanagedType.BStr)] get; }
+        new string ServerObjectType { [return: MarshalAsAttribute(UnmanagedType.BStr)] get; }
         
         /// <summary>
         /// ServerObjectExtensionType
         /// </summary>
         [DispId(1610678273)]
-        string ServerObjectExtensionType { [return: MarshalAsAttribute(UnmanagedType.BStr)] get; }
+        new string ServerObjectExtensionType { [return: MarshalAsAttribute(UnmanagedType.BStr)] get; }
         
         /// <summary>
         /// ExtensionProperties
         /// </summary>
         [DispId(1610678274)]
-        ESRI.ArcGIS.esriSystem.IPropertySet ExtensionProperties { [return: MarshalAsAttribute(UnmanagedType.Interface)] get; [param: In()] [param: MarshalAsAttribute(UnmanagedType.Interface)] set; }
+        new ESRI.ArcGIS.esriSystem.IPropertySet ExtensionProperties { [return: MarshalAsAttribute(UnmanagedType.Interface)] get; [param: In()] [param: MarshalAsAttribute(UnmanagedType.Interface)] set; }
         
         /// <summary>
         /// ServerObjectProperties
         /// </summary>
         [DispId(1610678276)]
-        ESRI.ArcGIS.esriSystem.IPropertySet ServerObjectProperties { [return: MarshalAsAttribute(UnmanagedType.Interface)] get; [param: In()] [param: MarshalAsAttribute(UnmanagedType.Interface)] set; }
+        new ESRI.ArcGIS.esriSystem.IPropertySet ServerObjectProperties { [return: MarshalAsAttribute(UnmanagedType.Interface)] get; [param: In()] [param: MarshalAsAttribute(UnmanagedType.Interface)] set; }
         
         /// <summary>
         /// ServiceName
